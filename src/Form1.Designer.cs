@@ -831,6 +831,43 @@ namespace MD100
 
         }
 
+        private void password_lock_Click(object sender, EventArgs e)
+        {
+            disable_controls();
+        }
+
+        private void edit_password_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar=='\r') //jeżeli naciśnięto klawisz zatwierdzenia
+            {
+                if (edit_password.Text==ini_settings.Tables[0].Rows[0]["password"].ToString())
+                {
+                    enable_controls();
+                    label_status.Text="Dostęp odblokowany";
+                }
+                else
+                {
+                    label_status.Text="Niepoprawne hasło";
+                }
+                edit_password.Text="";
+            }
+        }
+
+        private void combo_port_name_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            timer1.Enabled=false;
+            if (rs.IsOpen)
+                rs.Close();
+            rs.PortName=combo_port_name.SelectedItem.ToString();
+            connect();
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedTab==tabPage5)
+                webBrowser1.Navigate(address.Text);
+        }
+
         private void edit_P1_KeyPress(object sender, KeyPressEventArgs e)
         {
             if ( (controls_locked==0) && (e.KeyChar=='\r') ) //jeżeli naciśnięto klawisz zatwierdzenia

@@ -3,6 +3,8 @@ using System.IO;
 using System.Threading;
 using System.Diagnostics;
 using System.Data;
+using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace MD100
@@ -38,6 +40,12 @@ namespace MD100
          public DateTime global_time;
          public DateTime log_period;
          public DateTime autosave_period;
+
+
+         public Form1()
+         {
+             InitializeComponent();
+         }
 
 
          public void login(String message)
@@ -233,6 +241,91 @@ namespace MD100
       }
 
 
+    }
+
+    /// <summary>
+    /// Sends a question to the meter and returns its answer, the text up to the NUL terminator.
+    /// </summary>
+    public String rs_read(String question)
+    {
+      rs.Write(question+"\r");
+      return rs.ReadTo("\0");
+    }
+
+    /// <summary>
+    /// Writes the value as the meter reads it: text with '.' as the decimal point, ended by CR.
+    /// </summary>
+    public void rs_write_float(float value)
+    {
+      rs.Write(value.ToString(CultureInfo.InvariantCulture)+"\r");
+    }
+
+    /// <summary>
+    /// The meter's numbers come with '.', the text boxes take the user's culture (a comma).
+    /// </summary>
+    public String rs_read_number(String question)
+    {
+      return Convert.ToSingle(rs_read(question), CultureInfo.InvariantCulture).ToString();
+    }
+
+    /// <summary>
+    /// Fills the controls from the meter. controls_locked keeps their handlers from sending
+    /// the values back.
+    /// </summary>
+    public void read_parameters()
+    {
+      controls_locked=1;
+
+      combo_mode.SelectedIndex=Convert.ToInt32(rs_read("?m"));
+      combo_in_mode.SelectedIndex=Convert.ToInt32(rs_read("?i"));
+      combo_dec_point.SelectedIndex=Convert.ToInt32(rs_read("?d"));
+      edit_P1.Text=rs_read_number("?P1");
+      edit_P2.Text=rs_read_number("?P2");
+      edit_offset.Text=rs_read_number("?o");
+      edit_coef.Text=rs_read_number("?f");
+      checkbox_beep.Checked=(rs_read("?b")=="1");
+      checkbox_c_zero.Checked=(rs_read("?c")=="1");
+
+      switch (Convert.ToInt32(rs_read("?u")))
+      {
+      case 0:  radioButton1.Checked=true;
+               break;
+      case 1:  radioButton2.Checked=true;
+               break;
+      case 2:  radioButton3.Checked=true;
+               break;
+      case 3:  radioButton4.Checked=true;
+               break;
+      }
+
+      LED_P1.Text=edit_P1.Text;
+      LED_P2.Text=edit_P2.Text;
+
+      controls_locked=0;
+    }
+
+    /// <summary>
+    /// timer1 tick: shows the reading and the relays; with logging on, logs the reading each
+    /// log_period_value seconds, the next deadline moved on from the previous one.
+    /// </summary>
+    public void timer_routine()
+    {
+      int relays;
+      global_time=DateTime.Now;
+
+      LED.Text=rs_read("?v");
+      relays=Convert.ToInt32(rs_read("?k"));
+      LED_PK1.BackColor = ((relays & 1)!=0) ? Color.Red : Color.FromArgb(64, 0, 0);
+      LED_PK2.BackColor = ((relays & 2)!=0) ? Color.Red : Color.FromArgb(64, 0, 0);
+
+      if ( checkbox_log.Checked && (global_time > log_period) )
+      {
+          login(LED.Text);
+          log_period=log_period.AddSeconds(log_period_value);
+          log_counter++;
+          label_log.Text=log_counter.ToString();
+          progress_log.Value=Math.Min(log_counter, progress_log.Maximum);
+      }
     }
 
     /// <summary>
