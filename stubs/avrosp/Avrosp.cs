@@ -22,7 +22,7 @@ static class Avrosp
         }
         if (file == null || !File.Exists(file))
         {
-            Console.Error.WriteLine("avrosp: nie ma pliku " + file);
+            Console.Error.WriteLine("avrosp: cannot open file " + file);
             return 1;
         }
 
@@ -42,7 +42,7 @@ static class Avrosp
             }
             if (!ok || record[0] + 5 != record.Length || sum % 256 != 0)
             {
-                Console.Error.WriteLine("avrosp: błędny rekord w linii " + line_number + " pliku " + file);
+                Console.Error.WriteLine("avrosp: bad record in line " + line_number + " of " + file);
                 return 1;
             }
             if (record[3] == 0)
@@ -52,11 +52,11 @@ static class Avrosp
             }
         }
 
-        Console.WriteLine("Układ: " + device);
-        Console.WriteLine("Plik: " + file + ", rekordów danych: " + records + ", bajtów: " + bytes);
-        if (erase) Console.WriteLine("Kasowanie pamięci układu... OK");
-        if (program) Console.WriteLine("Programowanie pamięci Flash: " + bytes + " bajtów... OK");
-        if (verify) Console.WriteLine("Weryfikacja pamięci Flash: " + bytes + " bajtów... OK");
+        Console.WriteLine("Device: " + device);
+        Console.WriteLine("File: " + file + ", data records: " + records + ", bytes: " + bytes);
+        if (erase) Console.WriteLine("Erasing chip... OK");
+        if (program) Console.WriteLine("Programming Flash: " + bytes + " bytes... OK");
+        if (verify) Console.WriteLine("Verifying Flash: " + bytes + " bytes... OK");
         return 0;
     }
 }
