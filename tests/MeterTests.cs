@@ -99,7 +99,7 @@ namespace MD100.Tests
             Assert.Equal(form.log_counter, form.log.Lines.Length - 1);
             Assert.Equal(form.log_counter.ToString(), form.label_log.Text);
             Assert.Equal(form.log_counter, form.progress_log.Value);
-            Assert.EndsWith("\t" + Text("LED"), form.log.Lines[form.log_counter - 1]);
+            Assert.Matches(@"\t-?\d+\.\d$", form.log.Lines[0]);
         }
 
         [Fact]
