@@ -187,7 +187,7 @@ namespace MD100
         if (!sr.EndOfStream)
         {
 		   line=sr.ReadLine();
-           programmer_log.AppendText(line + "\r"); 
+           programmer_log.AppendText(line + "\n"); 
            programmer_log.Refresh();
            programmer_log.ScrollToCaret();
 
@@ -201,7 +201,7 @@ namespace MD100
         if (!err.EndOfStream)
         {
 		   line=err.ReadLine();
-           programmer_log.AppendText(line + "\r");
+           programmer_log.AppendText(line + "\n");
            programmer_log.Refresh();
            programmer_log.ScrollToCaret();
 
@@ -305,7 +305,7 @@ namespace MD100
     }
 
     /// <summary>
-    /// timer1 tick: shows the reading and the relays; with logging on, logs the reading each
+    /// timer1 tick: shows the reading, the relays and the thresholds; with logging on, logs the reading each
     /// log_period_value seconds, the next deadline moved on from the previous one.
     /// </summary>
     public void timer_routine()
@@ -317,6 +317,8 @@ namespace MD100
       relays=Convert.ToInt32(rs_read("?k"));
       LED_PK1.BackColor = ((relays & 1)!=0) ? Color.Red : Color.FromArgb(64, 0, 0);
       LED_PK2.BackColor = ((relays & 2)!=0) ? Color.Red : Color.FromArgb(64, 0, 0);
+      LED_P1.Text=rs_read_number("?P1");
+      LED_P2.Text=rs_read_number("?P2");
 
       if ( checkbox_log.Checked && (global_time > log_period) )
       {

@@ -40,7 +40,7 @@ namespace MD100.Tests
             string output = Update(":100000000C942A000C9447000C9447000C94470071\n:0400100001020304E2\n:00000001FF\n");
 
             Assert.False(form.progress_thread.IsAlive);
-            Assert.Contains("Device: ATmega16", output);
+            Assert.Contains("Device: ATmega16\n", output);
             Assert.Contains("data records: 2, bytes: 20", output);
             Assert.Contains("Verifying Flash: 20 bytes... OK", output);
         }

@@ -81,6 +81,7 @@ namespace MD100.Tests
             Ui.Enter(form, "edit_P2", "-5");
             form.timer_routine();
             Assert.Equal(Color.Red.ToArgb(), Ui.Get<Label>(form, "LED_PK2").BackColor.ToArgb());
+            Assert.Equal("-5", Text("LED_P2"));
         }
 
         [Fact]
