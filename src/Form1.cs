@@ -305,8 +305,8 @@ namespace MD100
     }
 
     /// <summary>
-    /// timer1 tick: shows the reading, the relays and the thresholds; with logging on, logs the reading each
-    /// log_period_value seconds, the next deadline moved on from the previous one.
+    /// timer1 tick: shows the reading, the relays and the thresholds; with logging on, logs the
+    /// reading each log_period_value seconds, the next deadline moved on from the previous one.
     /// </summary>
     public void timer_routine()
     {

@@ -45,9 +45,11 @@ static class Meter
             // the reading is a count that grows with time, shown with d decimals
             double reading = Math.Floor(clock.Elapsed.TotalSeconds * 10) * values["f"] + values["o"];
 
+            double value;
             if (pending != null)
             {
-                values[pending] = double.Parse(command, inv);
+                if (double.TryParse(command, NumberStyles.Float, inv, out value))
+                    values[pending] = value;
                 pending = null;
             }
             else if (command == "?h") answer = "Miernik panelowy - symulator 1.0";
