@@ -1,7 +1,8 @@
 #!/bin/sh
 # Starts the meter stand-in (stubs/meter) behind a pseudo-terminal that socat links as
-# /dev/ttyUSB0, links /dev/ttyUSB1 as a port where nothing answers, and builds the LD_PRELOAD helper (stubs/ptyioctl.c) with which Mono's
-# SerialPort opens that pseudo-terminal. Needs root for the link in /dev.
+# /dev/ttyUSB0, links /dev/ttyUSB1 as a port where nothing answers, and builds the LD_PRELOAD
+# helper (stubs/ptyioctl.c) with which Mono's SerialPort opens a pseudo-terminal.
+# Needs root for the links in /dev.
 set -e
 cd "$(dirname "$0")"
 gcc -shared -fPIC -O2 -o libptyioctl.so ptyioctl.c -ldl
