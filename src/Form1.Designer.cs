@@ -1158,6 +1158,7 @@ namespace MD100
                 sw  = proc.StandardInput;
                 sr  = proc.StandardOutput;
                 err = proc.StandardError;
+                sr_line = null; err_line = null;
                 sw.AutoFlush = true;
 
             }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Diagnostics;
 using System.Data;
 using System.Drawing;
@@ -16,6 +17,7 @@ namespace MD100
          public StreamWriter sw;
          public StreamReader sr;
          public StreamReader err;
+         public Task<String> sr_line, err_line; // lines being read, so a tick never waits for one
 
          public Thread progress_thread;
          public Thread proc_thread;
@@ -176,31 +178,33 @@ namespace MD100
 
 
     /// <summary>
-    /// Each tick takes at most one line from stdout and one from stderr. The poller is stopped only
-    /// after stdout is drained and the programmer process has exited, so trailing output is still
-    /// shown.
+    /// Each tick takes at most one line from stdout and one from stderr, and only a line that has
+    /// already arrived. The poller is stopped only after stdout is drained and the programmer
+    /// process has exited, so trailing output is still shown.
     /// </summary>
     public void progress_show()
 	{
 
 		String line;
-        if (!sr.EndOfStream)
+        if (sr_line == null) sr_line = sr.ReadLineAsync();
+        if (sr_line.IsCompleted && sr_line.Result != null)
         {
-		   line=sr.ReadLine();
+		   line=sr_line.Result; sr_line = null;
            programmer_log.AppendText(line + "\n"); 
            programmer_log.Refresh();
            programmer_log.ScrollToCaret();
 
         }
-        else if(proc.HasExited)
+        else if(sr_line.IsCompleted && proc.HasExited)
         {
             programmer_thread_stop();
         }
 
 
-        if (!err.EndOfStream)
+        if (err_line == null) err_line = err.ReadLineAsync();
+        if (err_line.IsCompleted && err_line.Result != null)
         {
-		   line=err.ReadLine();
+		   line=err_line.Result; err_line = null;
            programmer_log.AppendText(line + "\n");
            programmer_log.Refresh();
            programmer_log.ScrollToCaret();

@@ -16,6 +16,8 @@ namespace MD100.Tests
             form.Dispose();
         }
 
+        long longest_stall;
+
         string Update(string hex)
         {
             string file = null;
@@ -28,7 +30,9 @@ namespace MD100.Tests
             Stopwatch clock = Stopwatch.StartNew();
             while (form.progress_thread != null && form.progress_thread.IsAlive && clock.ElapsedMilliseconds < 20000)
             {
+                long start = clock.ElapsedMilliseconds;
                 Application.DoEvents();
+                longest_stall = Math.Max(longest_stall, clock.ElapsedMilliseconds - start);
                 Thread.Sleep(20);
             }
             return form.programmer_log.Text;
@@ -40,6 +44,7 @@ namespace MD100.Tests
             string output = Update(":100000000C942A000C9447000C9447000C94470071\n:0400100001020304E2\n:00000001FF\n");
 
             Assert.False(form.progress_thread.IsAlive);
+            Assert.True(longest_stall < 500, "window stalled for " + longest_stall + " ms");
             Assert.Contains("Device: ATmega16\n", output);
             Assert.Contains("data records: 2, bytes: 20", output);
             Assert.Contains("Verifying Flash: 20 bytes... OK", output);

@@ -1,10 +1,12 @@
 // Stand-in for avrosp.exe, the outside programmer tool that writes firmware into the meter's chip
 // (a device's programmer, not here). It reads the arguments the program passes, reads and checks
 // the Intel HEX file (record lengths and checksums) and prints what it does with the file's
-// figures, one line at a time. A missing or broken file goes to the error output, exit code 1.
+// figures, one line at a time, taking a second for the chip as a programmer does. A missing or
+// broken file goes to the error output, exit code 1.
 using System;
 using System.Globalization;
 using System.IO;
+using System.Threading;
 
 static class Avrosp
 {
@@ -55,6 +57,7 @@ static class Avrosp
         Console.WriteLine("Device: " + device);
         Console.WriteLine("File: " + file + ", data records: " + records + ", bytes: " + bytes);
         if (erase) Console.WriteLine("Erasing chip... OK");
+        Thread.Sleep(1000);
         if (program) Console.WriteLine("Programming Flash: " + bytes + " bytes... OK");
         if (verify) Console.WriteLine("Verifying Flash: " + bytes + " bytes... OK");
         return 0;
