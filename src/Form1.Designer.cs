@@ -1095,7 +1095,8 @@ namespace MD100
         private void rs_ErrorReceived(object sender, System.IO.Ports.SerialErrorReceivedEventArgs e)
         {
             String tmp;
-            tmp=e.GetType().ToString();
+            tmp=e.EventType.ToString();
+            this.BeginInvoke(new MethodInvoker(delegate { label_status.Text="Błąd transmisji: "+tmp; }));
 
         }
 
