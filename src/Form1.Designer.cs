@@ -168,7 +168,7 @@ namespace MD100
             this.combo_mode.Items.AddRange(new object[] { 
             resources.GetString("combo_mode.Items"), resources.GetString("combo_mode.Items1")});
             this.combo_mode.Name = "combo_mode";
-            this.combo_mode.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.combo_mode.SelectedIndexChanged += new System.EventHandler(this.combo_mode_SelectedIndexChanged);
             this.combo_in_mode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.combo_in_mode.DropDownWidth = 200;
             resources.ApplyResources(this.combo_in_mode, "combo_in_mode");
@@ -214,7 +214,7 @@ namespace MD100
             this.LED_PK1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.LED_PK1.Name = "LED_PK1";
             this.toolTip1.SetToolTip(this.LED_PK1, resources.GetString("LED_PK1.ToolTip"));
-            this.LED_PK1.Click += new System.EventHandler(this.label3_Click);
+            this.LED_PK1.Click += new System.EventHandler(this.LED_PK1_Click);
             this.groupBox2.Controls.Add(this.label1);
             this.groupBox2.Controls.Add(this.LED_P1);
             this.groupBox2.Controls.Add(this.label2);
@@ -436,7 +436,7 @@ namespace MD100
             this.erase.Name = "erase";
             this.toolTip1.SetToolTip(this.erase, resources.GetString("erase.ToolTip"));
             this.erase.UseVisualStyleBackColor = true;
-            this.erase.Click += new System.EventHandler(this.button1_Click_1);
+            this.erase.Click += new System.EventHandler(this.erase_Click);
             this.status_log.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.message_log,
             this.toolStripStatusLabel1,
@@ -498,7 +498,7 @@ namespace MD100
             resources.ApplyResources(this.update_start, "update_start");
             this.update_start.Name = "update_start";
             this.update_start.UseVisualStyleBackColor = true;
-            this.update_start.Click += new System.EventHandler(this.button1_Click_2);
+            this.update_start.Click += new System.EventHandler(this.update_start_Click);
             this.programmer_log.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.programmer_log.DetectUrls = false;
             resources.ApplyResources(this.programmer_log, "programmer_log");
@@ -639,7 +639,7 @@ namespace MD100
 
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void combo_mode_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (controls_locked==0)
             {
@@ -667,7 +667,7 @@ namespace MD100
 
         }
 
-        private void label3_Click(object sender, EventArgs e)
+        private void LED_PK1_Click(object sender, EventArgs e)
         {
 
         }
@@ -1030,7 +1030,7 @@ namespace MD100
 
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void erase_Click(object sender, EventArgs e)
         {
             log.Text="";
             log_counter=0;
@@ -1122,7 +1122,7 @@ namespace MD100
 
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void update_start_Click(object sender, EventArgs e)
         {
 	        proc = new Process();
             openFileDialog1.Filter = "Intel HEX File|*.hex";
