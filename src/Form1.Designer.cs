@@ -587,9 +587,7 @@ namespace MD100
         private void Form1_Load(object sender, EventArgs e)
         {
       
-            String str;
             DataRow dr;
-            double log_period_value_tmp;
             string settings_path = Application.StartupPath;
             ini_settings.ReadXml(settings_path+"\\ini.xml");
             dr = ini_settings.Tables[0].Rows[0];
@@ -617,9 +615,8 @@ namespace MD100
              }
 
 
-            log_period_value_tmp=Convert.ToDouble(dr["log_period_value"]);
-            log_period_value=log_period_value_tmp;
-            edit_log_period.Text=log_period_value_tmp.ToString();
+            log_period_value=Convert.ToDouble(dr["log_period_value"]);
+            edit_log_period.Text=log_period_value.ToString();
 
             combo_autosave_period.SelectedIndex=Convert.ToInt32(dr["combo_autosave_period_index"]);
             checkbox_log.Checked=Convert.ToBoolean(dr["checkbox_log_enabled"]); 
@@ -643,9 +640,7 @@ namespace MD100
         {
             if (controls_locked==0)
             {
-                int index;
-                 index=combo_mode.SelectedIndex;
-                rs.Write("!m"+index.ToString()+"\r");
+                rs.Write("!m"+combo_mode.SelectedIndex.ToString()+"\r");
             }
           
         }
@@ -656,9 +651,7 @@ namespace MD100
         {
             if (controls_locked==0)
             {
-                int index;
-                 index=combo_in_mode.SelectedIndex;
-                rs.Write("!i"+index.ToString()+"\r");
+                rs.Write("!i"+combo_in_mode.SelectedIndex.ToString()+"\r");
             }
         }
 
@@ -763,9 +756,7 @@ namespace MD100
         {
             if (controls_locked==0)
             {
-                int index;
-                index=combo_dec_point.SelectedIndex;
-                rs.Write("!d"+index.ToString()+"\r");
+                rs.Write("!d"+combo_dec_point.SelectedIndex.ToString()+"\r");
             }
         }
 
@@ -815,9 +806,7 @@ namespace MD100
 
         private void log_start_Click_1(object sender, EventArgs e)
         {
-            DateTime d;
-            d=DateTime.Now;
-            log_period=d;
+            log_period=DateTime.Now;
         }
 
         private void save_Click_1(object sender, EventArgs e)
@@ -993,14 +982,14 @@ namespace MD100
                        edit_coef.Text="99,9999";
                        message_log.Text="Wartość poza zakresem";
                        rs.Write("!f\r");
-                       rs_write_float((float)99.9999);
+                       rs_write_float(99.9999f);
                    }
                    else if (t<0.0001)
                    {
                        edit_coef.Text="0,0001";
                        message_log.Text="Wartość poza zakresem";
                        rs.Write("!f\r");
-                       rs_write_float((float)0.0001);
+                       rs_write_float(0.0001f);
                    }
                    else
                    {
@@ -1038,9 +1027,7 @@ namespace MD100
 
         private void checkbox_log_CheckedChanged(object sender, EventArgs e)
         {
-            DateTime d;
-            d=DateTime.Now;
-            log_period=d;
+            log_period=DateTime.Now;
         }
 
         private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
@@ -1050,9 +1037,7 @@ namespace MD100
 
         private void combo_autosave_period_SelectedIndexChanged(object sender, EventArgs e)
         {
-            DateTime d;
-            d=DateTime.Now;
-            autosave_period=d;
+            autosave_period=DateTime.Now;
                 
             switch (combo_autosave_period.SelectedIndex )
             {
@@ -1172,7 +1157,7 @@ namespace MD100
         private void proc_OutputDataReceived(object sender, DataReceivedEventArgs e)
         {
             if(!String.IsNullOrEmpty(e.Data))
-		        programmer_info+=e.Data.ToString();
+		        programmer_info+=e.Data;
         }
 
         private void process1_OutputDataReceived(object sender, DataReceivedEventArgs e)

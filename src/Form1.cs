@@ -112,7 +112,7 @@ namespace MD100
          public void save_ini()
          {
              string settings_path = Application.StartupPath;
-             ini_settings.Tables[0].Rows[0]["com"]=rs.PortName.ToString();
+             ini_settings.Tables[0].Rows[0]["com"]=rs.PortName;
             
              ini_settings.Tables[0].Rows[0]["log_period_value"]=log_period_value.ToString();
              ini_settings.Tables[0].Rows[0]["combo_autosave_period_index"]=combo_autosave_period.SelectedIndex.ToString();
