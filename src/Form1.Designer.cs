@@ -45,7 +45,7 @@ namespace MD100
             base.Dispose(disposing);
         }
 
-        #region Kod generowany przez Projektanta formularzy systems Windows
+        #region Kod generowany przez Projektanta formularzy systemu Windows
 
         /// <summary>
         /// Metoda wymagana dla obsługi projektanta - nie należy modyfikować

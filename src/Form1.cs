@@ -343,7 +343,7 @@ namespace MD100
     {
        try
        {  
-          MethodInvoker method = new MethodInvoker(progress_show); // not null!
+          MethodInvoker method = new MethodInvoker(progress_show);
            while(true)
            {
               this.BeginInvoke(method);
@@ -361,7 +361,7 @@ namespace MD100
     {
      // The field is read once into a local so a new programmer run assigning progress_thread
      // cannot change it between the null test and Interrupt.
-     Thread t = progress_thread; // a copy to work with   
+     Thread t = progress_thread;
         if (t != null)
             t.Interrupt();  
         }
